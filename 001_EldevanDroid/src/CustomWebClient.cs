@@ -1,0 +1,58 @@
+using Android.Graphics;
+using Android.Webkit;
+using System;
+using Xamarin.Forms;
+
+namespace Eldevan.Droid
+{
+    class CustomWebClient : WebViewClient
+    {
+        public CustomWebClient()
+        {
+        }
+
+        public override bool ShouldOverrideUrlLoading(Android.Webkit.WebView view, string url)
+        {
+            var webView = (view as EldevanNativeWebView);
+            var currentPage = (Application.Current as App);
+
+            if (webView != null && url != null && EldevanNativeWebView.MainHostName == new Uri(url).Host)
+            {
+                if (IsPurchaseUrl(url))
+                {
+                    currentPage.PurchaseFromUrl(url);
+                    webView.StopLoading();
+                }
+                else if (IsStoreUrl(url))
+                {
+                    currentPage.OpenStoreFromUrl(url);
+                    webView.StopLoading();
+                }
+                else
+                {
+                    NavigateToNewPage(url);
+                }
+                return true;
+            }
+
+            return false;
+        }
+
+        bool IsPurchaseUrl(string url)
+        {
+            return url != null && url.Contains("/Purchase/") && url.Contains("?ProdId=");
+        }
+
+        bool IsStoreUrl(string url)
+        {
+            return url != null && url.Contains("/OpenStore/") && url.Contains("?packageName=");
+        }
+
+        async void NavigateToNewPage(string url)
+        {
+            var currentPage = (Application.Current as App);
+            var mainWebPage = new MainWebPage() { IsLoading= true, CurrentWebSource= url };
+            await currentPage.Navigation.PushAsync(mainWebPage);          
+        }
+    }
+}

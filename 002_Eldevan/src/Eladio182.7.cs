@@ -1,0 +1,1 @@
+namespace Eldevan{public class Eladio182{public string Treva11857(){return null;}public string Gabriel17313{get;set;}public long Kacey3959(){return 0L;}public object Buford18803{get;set;}public double Ryley1950{get;set;}public double Marcelina8421{get;set;}public string Buford5974(){return null;}public double Ilene8512{get;set;}public decimal Monty15742{get;set;}}}

@@ -1,0 +1,11 @@
+using Xamarin.Forms;
+
+namespace Eldevan
+{
+	public class EldevanWebView : WebView
+	{
+		public EldevanWebView () : base()
+		{
+		}
+	}
+}

@@ -1,0 +1,30 @@
+using System;
+using System.Net.Http;
+using System.Text;
+using System.Threading.Tasks;
+using Xamarin.Forms.Pages;
+
+namespace Eldevan
+{
+    public class EncryptedJsonSource : UriJsonSource
+    {
+        public override async Task<string> GetJson()
+        {
+            try
+            {
+                using (HttpClient client = new HttpClient())
+                {
+                    byte[] stream = await client.GetByteArrayAsync(Uri.ToString());
+                    var decoded = Crypto.Decrypt(stream, "");
+                    var json = Encoding.UTF8.GetString(decoded, 0, decoded.Length);
+                    
+                    return json;
+                }
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+        }
+    }
+}

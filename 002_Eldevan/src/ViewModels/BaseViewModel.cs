@@ -1,0 +1,165 @@
+using System;
+using System.ComponentModel;
+using System.Net.Http;
+using System.Net.NetworkInformation;
+using System.Runtime.CompilerServices;
+using System.Security;
+using System.Text;
+using System.Threading.Tasks;
+using System.Windows.Input;
+using Eldevan.Dependencies;
+using Eldevan.Enums;
+using Eldevan.Helpers;
+using Eldevan.Models;
+using Eldevan.Pages;
+using Eldevan.Services;
+using Eldevan.Views;
+using Xamarin.Forms;
+using Crypto = Eldevan.Helpers.Crypto;
+
+namespace Eldevan.ViewModels
+{
+    public abstract class BaseViewModel : INotifyPropertyChanged
+    {
+        private bool _started;
+	    private bool _isLoading;
+	    public bool IsLoading
+	    {
+	        get { return _isLoading; }
+	        set
+	        {
+	            if (_isLoading == value)
+	                return;
+
+	            _isLoading = value;
+	            OnPropertyChanged();
+	        }
+	    }
+
+	    protected NavigationPage Navigation => App.Navigation;
+        protected App App => Application.Current as App;
+
+        public virtual void OnStart()
+        {
+            
+        }
+
+        public virtual void OnAppearing()
+        {
+            if (!_started)
+            {
+                _started = true;
+
+                OnStart();
+            }
+        }
+        
+        public event PropertyChangedEventHandler PropertyChanged;
+        
+        protected void OnPropertyChanged([CallerMemberName] string propertyName = null)
+        {
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
+        
+        public Task DisplayAlertAsync(string title, string message, string cancel) => App.MainPage?.DisplayAlert(title, message, cancel);
+
+        public Task<bool> DisplayAlertAsync(string title, string message, string accept, string cancel) => App.MainPage?.DisplayAlert(title, message, accept, cancel);
+
+        public Task<string>DisplayActionSheet(string title, string cancel, string destruction, params string[] actions) => App.MainPage?.DisplayActionSheet(title, cancel, destruction, actions);
+
+	    public ICommand MyOrders => new Command(async () =>
+	    {
+            await Navigation.PushAsync(new NativeMyOrdersPage{ BindingContext =  new NativeMyOrdersViewModel()});
+        });
+
+        public ICommand EarnCreditsCommand => new Command(async () =>
+        {
+            await DisplayAd(AdPlacementType.OnDemand);
+        });
+        
+	    protected async Task DisplayAd(AdPlacementType type, bool showLoading = true)
+	    {
+	        try
+	        {
+	            if (showLoading)
+	            {
+	                IsLoading = true;
+	            }
+
+	            DependencyService.Get<IAdService>()?.DisplayAd(AdPlacementType.OnDemand);
+
+	            if (showLoading)
+	            {
+	                await Task.Delay(8000);
+	            }
+            }
+            catch (Exception)
+	        {
+            }
+	        finally
+	        {
+	            if (showLoading)
+	            {
+	                IsLoading = false;
+	            }
+	        }
+	    }
+
+        protected async Task<T> ClientGetAsync<T>(string url) where T : class
+        {
+            var handler = new ModernHttpClient.NativeMessageHandler();
+            var cli = new HttpClient(handler);
+
+            var eldevanService = DependencyService.Get<IEldevanService>();
+
+            var theUrl = string.Format("{0}/{1}", "https://api.service.example/".TrimEnd('/'), url);
+
+	        cli.DefaultRequestHeaders.TryAddWithoutValidation("user-agent", eldevanService.PackageName);
+	        cli.DefaultRequestHeaders.TryAddWithoutValidation("os", Eldevan.App.OS);
+	        cli.DefaultRequestHeaders.TryAddWithoutValidation("device-identifier", eldevanService.DeviceIdentifier);
+	        cli.DefaultRequestHeaders.TryAddWithoutValidation("client-version", Eldevan.App.ClientVersion.ToString());
+
+            var response = await cli.GetAsync(theUrl);
+
+            var contentBase64Bytes = await response.Content.ReadAsByteArrayAsync();
+
+            var decryptedResult = Eldevan.Helpers.Crypto.Decrypt(contentBase64Bytes, "");
+
+            return Newtonsoft.Json.JsonConvert
+                                  .DeserializeObject<T>(Encoding.UTF8.GetString(decryptedResult, 0, decryptedResult.Length));
+        }
+
+        protected async Task<TResult> ClientPostAsync<TRequest, TResult>(string url, TRequest request) where TResult : class where TRequest : class
+        {
+            var eldevanService = DependencyService.Get<IEldevanService>();
+
+            var handler = new ModernHttpClient.NativeMessageHandler();
+            var cli = new HttpClient(handler);
+
+            var theUrl = string.Format("{0}/{1}", "https://api.service.example/".TrimEnd('/'), url);
+
+	        cli.DefaultRequestHeaders.TryAddWithoutValidation("user-agent", eldevanService.PackageName);
+	        cli.DefaultRequestHeaders.TryAddWithoutValidation("os", Eldevan.App.OS);
+	        cli.DefaultRequestHeaders.TryAddWithoutValidation("device-identifier", eldevanService.DeviceIdentifier);
+	        cli.DefaultRequestHeaders.TryAddWithoutValidation("client-version", Eldevan.App.ClientVersion.ToString());
+
+            var to = Newtonsoft.Json.JsonConvert.SerializeObject(request);
+
+            var encryptedRequest = Eldevan.Helpers.Crypto.Encrypt(Encoding.UTF8.GetBytes(to), "YOUR-16-CHAR-KEY");
+
+            var response = await cli.PostAsync(theUrl, new ByteArrayContent(encryptedRequest));
+            
+            if (response.IsSuccessStatusCode == false)
+            {
+                response.EnsureSuccessStatusCode();
+            }
+
+            var contentBase64Bytes = await response.Content.ReadAsByteArrayAsync();
+            
+            var decryptedResult = Eldevan.Helpers.Crypto.Decrypt(contentBase64Bytes, "");
+
+            return Newtonsoft.Json.JsonConvert
+                                  .DeserializeObject<TResult>(Encoding.UTF8.GetString(decryptedResult, 0, decryptedResult.Length));
+        }
+    }
+}
