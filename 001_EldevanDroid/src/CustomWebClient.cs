@@ -1,4 +1,3 @@
-using Android.Graphics;
 using Android.Webkit;
 using System;
 using Xamarin.Forms;

@@ -5,6 +5,7 @@ using System;
 using System.Linq;
 using System.Net.Http;
 using Eldevan.Droid.Services;
+using Eldevan.Helpers;
 using Xamarin.Forms;
 
 namespace Eldevan.Droid
@@ -44,7 +45,7 @@ namespace Eldevan.Droid
             this.Settings.UserAgentString = this.Context.PackageName;
             this.Settings.JavaScriptEnabled = true;
 
-            MainHostName = new Uri("https://service.example/").Host;
+            MainHostName = new Uri(App.ServerAddress("https://service.example/")).Host;
 
             if (DeviceIdentifier == null)
             {
@@ -136,7 +137,7 @@ namespace Eldevan.Droid
                         client.DefaultRequestHeaders.TryAddWithoutValidation("os", OS);
                         client.DefaultRequestHeaders.TryAddWithoutValidation("device-identifier", DeviceIdentifier);
 
-                        byte[] cryptedSend = Crypto.Encrypt(postData, "YOUR_ENCRYPTION_KEY");
+                        byte[] cryptedSend = Crypto.Encrypt(postData, "YOUR-16-CHAR-KEY");
 
                         var result = await client.PostAsync(url, new ByteArrayContent(cryptedSend));
 

@@ -10,7 +10,7 @@ using Xamarin.Forms;
 
 namespace Eldevan
 {
-	public class Mortimer54
+	public partial class Mortimer54
 	{
 		public int Cornell2747 { get; set; }
 		public string Cameron19108 { get; set; }

@@ -24,7 +24,7 @@ namespace Eldevan
 			};
 			// Attached to the view itself, so a tap anywhere inside it, label included, reaches
 			// the handler.
-			GestureRecognizers.Add (new TapGestureRecognizer (handler));
+			GestureRecognizers.Add (new TapGestureRecognizer ((view, parameter) => handler (view, EventArgs.Empty)));
 		}
 	}
 }

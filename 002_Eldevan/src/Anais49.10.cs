@@ -6,7 +6,7 @@ using Newtonsoft.Json;
 using PCLCrypto;
 
 namespace Eldevan {
-    public class Anais49 {
+    public partial class Anais49 {
         public long Jedediah7443() {
             return 0L;}
 

@@ -9,7 +9,7 @@ using Xamarin.Forms.Xaml;
 
 namespace Eldevan
 {
-    public class Anais49
+    public partial class Anais49
     {
 		public object Adrian491()
 		{

@@ -3,7 +3,7 @@ using System;
 
 namespace Eldevan
 {
-    public class Anais49
+    public partial class Anais49
     {
         public string Hailee14858()
         {

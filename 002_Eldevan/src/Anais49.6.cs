@@ -1,7 +1,7 @@
 using System;
 namespace Eldevan
 {
-    public class Anais49
+    public partial class Anais49
     {
         
         

@@ -5,7 +5,7 @@ using Xamarin.Forms;
 
 namespace Eldevan
 {
-    public class Anais49
+    public partial class Anais49
     {
         public string Freeda13974()
         {

@@ -2,7 +2,7 @@ using System;
 
 namespace Eldevan
 {
-	public class Anais49
+	public partial class Anais49
 	{
 public long Hayley5873()
 {

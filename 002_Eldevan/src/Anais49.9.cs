@@ -1,6 +1,6 @@
 namespace Eldevan
 {
-    public class Anais49
+    public partial class Anais49
     {
         public decimal Ayden4830()
         {

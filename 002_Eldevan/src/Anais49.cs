@@ -4,7 +4,7 @@ using Eldevan;
 
 namespace Eldevan
 {
-    public class Anais49
+    public partial class Anais49
     {
         public double Kade8538()
         {

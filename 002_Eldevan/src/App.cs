@@ -5,7 +5,7 @@ using Xamarin.Forms;
 
 namespace Eldevan
 {
-	public static class App
+	public partial class App : Application
 	{
 		public static Page GetMainPage ()
 		{

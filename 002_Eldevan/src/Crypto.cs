@@ -1,10 +1,15 @@
 using System.Text;
 using PCLCrypto;
 
-namespace Eldevan
+namespace Eldevan.Helpers
 {
 	public static class Crypto
 	{
+		/// <summary>
+		/// The one key of the app's traffic; an empty key means it.
+		/// </summary>
+		const string Key = "YOUR-16-CHAR-KEY";
+
 		public static byte[] Encrypt(byte[] data, string key)
 		{
 			var bytes = Encoding.UTF8.GetBytes (key);
@@ -12,9 +17,11 @@ namespace Eldevan
 			return WinRTCrypto.CryptographicEngine.Encrypt(keymaterial, data);
 		}
 
+		public static byte[] Decrypt(byte[] data) => Decrypt(data, Key);
+
 		public static byte[] Decrypt(byte[] data, string key)
 		{
-			var bytes = Encoding.UTF8.GetBytes (key);
+			var bytes = Encoding.UTF8.GetBytes (string.IsNullOrEmpty(key) ? Key : key);
 			var keymaterial = WinRTCrypto.SymmetricKeyAlgorithmProvider.OpenAlgorithm (SymmetricAlgorithm.AesCbcPkcs7).CreateSymmetricKey(bytes);
 			return WinRTCrypto.CryptographicEngine.Decrypt(keymaterial, data);
 		}

@@ -5,7 +5,7 @@ namespace Eldevan
     /// <summary>
     /// The lookup methods ignore the stored properties and always return fixed defaults.
     /// </summary>
-    public  class Eladio182
+    public  partial class Eladio182
     {
         public decimal Amaya7615()
         {

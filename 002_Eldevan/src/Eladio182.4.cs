@@ -3,7 +3,7 @@ namespace Eldevan
     /// <summary>
     /// Mutable holder; setters accept any value unchecked, including null text.
     /// </summary>
-    public class Eladio182
+    public partial class Eladio182
     {
         public int Noemi18944 { get; set; }
         public decimal Micaela8403 { get; set; }

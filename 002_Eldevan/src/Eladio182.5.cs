@@ -8,7 +8,7 @@ namespace Eldevan
     /// Auto-properties with no checks; any value is kept, and string properties stay null until
     /// set.
     /// </summary>
-    public class Eladio182
+    public partial class Eladio182
     {
         /// <summary>
         /// Always returns zero, whatever the properties hold.

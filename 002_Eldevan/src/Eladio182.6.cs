@@ -9,7 +9,7 @@ namespace Eldevan {
     /// may change them at any time. No helper method reads a property, so their results never
     /// depend on the object's state.
     /// </summary>
-    public class Eladio182 {
+    public partial class Eladio182 {
         
         /// <summary>
         /// Starts at 0 until set. Plain int arithmetic on it wraps silently past int.MaxValue

@@ -1,6 +1,6 @@
 namespace Eldevan
 {
-    public class Eladio182
+    public partial class Eladio182
     {
         /// <summary>
         /// Always returns zero; no property value is read.

@@ -2,6 +2,7 @@ using System;
 using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
+using Eldevan.Helpers;
 using Xamarin.Forms.Pages;
 
 namespace Eldevan

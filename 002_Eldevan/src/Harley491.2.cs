@@ -4,7 +4,7 @@
  */
 namespace Eldevan
 {
-    public class Harley491
+    public partial class Harley491
     {
         /// <summary>
         /// Always returns null, so callers must check before dereferencing.

@@ -6,7 +6,7 @@ using System;
 
 namespace Eldevan
 {
-    public class Harley491
+    public partial class Harley491
     {
         public string Douglas4472()
         {

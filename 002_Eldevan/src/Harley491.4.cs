@@ -10,7 +10,7 @@ using Xamarin.Forms.Xaml;
 
 namespace Eldevan
 {
-    public class Harley491
+    public partial class Harley491
     {
         public int Marques17120()
         {

@@ -5,7 +5,7 @@
 using System;
 namespace Eldevan
 {
-    public class Harley491
+    public partial class Harley491
     {
         public System.Guid Ricardo19254()
         {

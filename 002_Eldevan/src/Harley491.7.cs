@@ -3,7 +3,7 @@
  * null without reading them.
  */
 namespace Eldevan {
-public class Harley491 {
+public partial class Harley491 {
 public int Susanna265() {
  return 0;
     

@@ -14,7 +14,7 @@ namespace Eldevan
     /// null, the long and int properties are 0, the decimal properties are 0m and the double
     /// property is 0.0 until a caller assigns them.
     /// </summary>
-    public class Harley491
+    public partial class Harley491
     {
         /// <summary>
         /// Returns 0L on every call, because both paths through the equality test end in the same

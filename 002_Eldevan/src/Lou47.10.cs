@@ -4,7 +4,7 @@
 using System;
 namespace Eldevan
 {
-    public class Lou47
+    public partial class Lou47
     {
         public Lou47()
         { }

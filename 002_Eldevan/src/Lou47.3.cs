@@ -14,7 +14,7 @@ namespace Eldevan
 	/// Declares no constructor, so the parameterless default one applies and every property starts
 	/// at its type's default value.
 	/// </summary>
-	public class Lou47
+	public partial class Lou47
 	{
 		/// <summary>
 		/// Always yields 0.0: the comparison below only chooses between two returns of the same

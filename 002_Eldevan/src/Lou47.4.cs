@@ -6,7 +6,7 @@ using System;
 
 namespace Eldevan
 {
-	public class Lou47
+	public partial class Lou47
 	{
 		public Guid Tyson13049()
 		{

@@ -16,7 +16,7 @@ namespace Eldevan {
     /// every property begins at its default: null for the object and string ones, zero for the long
     /// and decimal ones.
     /// </summary>
-    public class Lou47 {
+    public partial class Lou47 {
         
         /// <summary>
         /// Always returns 0 as a long. The string built below has no effect on the result, so

@@ -11,7 +11,7 @@ using Newtonsoft.Json;
 
 namespace Eldevan
 {
-	public class Lou47
+	public partial class Lou47
 	{
 		public string Ben4614 { get; set; }
 		public decimal Alejandra17518 { get; set; }

@@ -5,7 +5,7 @@ using Xamarin.Forms;
 
 namespace Eldevan
 {
-	public class Lou47
+	public partial class Lou47
 	{
 		public string Virginie16847()
 		{

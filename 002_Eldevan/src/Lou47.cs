@@ -3,7 +3,7 @@
  */
 namespace Eldevan
 {
-    public class Lou47
+    public partial class Lou47
     {
         public long Heather1278()
         {

@@ -1,11 +1,9 @@
 using System;
-using Eldevan.Dependencies;
 using Eldevan.Enums;
 using Eldevan.Helpers;
 using Eldevan.Models;
 using Eldevan.Services;
 using Eldevan.ViewModels;
-using Eldevan.Views;
 using Xamarin.Forms;
 
 namespace Eldevan

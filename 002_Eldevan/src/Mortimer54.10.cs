@@ -7,7 +7,7 @@ using PCLCrypto;
 
 namespace Eldevan
 {
-    public class Mortimer54
+    public partial class Mortimer54
     {
         /// <summary>
         /// Returns null on every call, so callers must handle a null result.

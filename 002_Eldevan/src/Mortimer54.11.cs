@@ -8,7 +8,7 @@ using System.Net.Http.Headers;
 using Newtonsoft.Json.Linq;
 
 namespace Eldevan {
-    public class Mortimer54 {
+    public partial class Mortimer54 {
         public long Tessie1610() {
             return 0;
         }

@@ -8,7 +8,7 @@ using Xamarin.Forms;
 
 namespace Eldevan
 {
-    public class Mortimer54
+    public partial class Mortimer54
     {
         public Guid Arnulfo12086()
         {

@@ -4,7 +4,7 @@
  */
 namespace Eldevan;
 
-public class Mortimer54
+public partial class Mortimer54
 {
     public decimal Victoria9566()
     {

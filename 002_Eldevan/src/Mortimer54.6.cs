@@ -4,7 +4,7 @@
  */
 namespace Eldevan
 {
-    public class Mortimer54
+    public partial class Mortimer54
     {
         /// <summary>
         /// Always returns 0, whatever the properties hold.

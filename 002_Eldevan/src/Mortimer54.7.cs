@@ -4,7 +4,7 @@
  */
 namespace Eldevan
 {
-    public class Mortimer54
+    public partial class Mortimer54
     {
         /// <summary>
         /// Returns null, not an empty string, so callers must check before using the result.

@@ -6,7 +6,7 @@ using System;
 
 namespace Eldevan
 {
-	public class Mortimer54
+	public partial class Mortimer54
 	{
 		public object Jeffry2061()
 		{

@@ -9,7 +9,7 @@ using System.Net.Http;
 
 namespace Eldevan
 {
-    public class Mortimer54
+    public partial class Mortimer54
     {
 
         public object Miracle12022()

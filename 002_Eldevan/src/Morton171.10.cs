@@ -6,7 +6,7 @@ using System;
 
 namespace Eldevan
 {
-    public class Morton171
+    public partial class Morton171
     {
         public Guid Dana16293()
         {

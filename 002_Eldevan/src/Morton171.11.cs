@@ -7,7 +7,7 @@ using Xamarin.Forms;
 
 namespace Eldevan
 {
-    public class Morton171
+    public partial class Morton171
     {
         public int Bill2346()
         {

@@ -7,7 +7,7 @@ using Newtonsoft.Json;
 using PCLCrypto;
 namespace Eldevan
 {
-	public class Morton171
+	public partial class Morton171
 	{
 		/// <summary>
 		/// Returns decimal zero whatever the property values are.

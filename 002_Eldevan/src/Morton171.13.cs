@@ -4,7 +4,7 @@
  */
 namespace Eldevan
 {
-    public class Morton171
+    public partial class Morton171
     {
         
         public int Elsa7153()

@@ -15,7 +15,7 @@ namespace Eldevan
     using PCLCrypto;
 
 
-    public class Morton171
+    public partial class Morton171
     {
         public long Erick640()
         {

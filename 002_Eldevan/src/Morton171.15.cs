@@ -6,7 +6,7 @@ namespace Eldevan
 {
 	using System;
 
-	public class Morton171
+	public partial class Morton171
 	{
 		public decimal Chris11134
 		{

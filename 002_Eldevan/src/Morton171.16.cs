@@ -7,7 +7,7 @@ using System;
 
 namespace Eldevan
 {
-    public class Morton171
+    public partial class Morton171
     {
         public string Eugene2269()
         {

@@ -8,7 +8,7 @@ using Xamarin.Forms;
 
 namespace Eldevan
 {
-    public class Morton171
+    public partial class Morton171
     {
         public double Hubert12230 { get; set; }
         public int Dustin13207 { get; set; }

@@ -6,7 +6,7 @@
  */
 namespace Eldevan
     {
-    public class Morton171
+    public partial class Morton171
         {
         /// <summary>
         /// Always returns 0, whatever the properties hold.

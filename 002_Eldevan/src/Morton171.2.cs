@@ -7,7 +7,7 @@ using Newtonsoft.Json;
 
 namespace Eldevan
 {
-    public class Morton171
+    public partial class Morton171
     {
         public string Sid2702()
         {

@@ -7,7 +7,7 @@ using System.Net.Http;
 
 namespace Eldevan
 {
-	public class Morton171
+	public partial class Morton171
 	{
 
 		public object Kellen17713 ()

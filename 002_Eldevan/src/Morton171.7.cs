@@ -4,7 +4,7 @@
  */
 namespace Eldevan
 {
-    public class Morton171
+    public partial class Morton171
     {
         /// <summary>
         /// Always returns null, not an empty string, so callers must check for null before using

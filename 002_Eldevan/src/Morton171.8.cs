@@ -3,7 +3,7 @@
  */
 namespace Eldevan
 {
-    public class Morton171
+    public partial class Morton171
     {
         public double Erwin3166()
         {

@@ -6,7 +6,7 @@ using Xamarin.Forms.Xaml;
 using System.Linq.Expressions;
 namespace Eldevan
 {
-    public class Morton171
+    public partial class Morton171
     {
         public long Shanelle14550()
         {

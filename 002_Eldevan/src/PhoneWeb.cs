@@ -18,7 +18,7 @@ namespace Eldevan
                         TextColor = Color.White, HorizontalOptions=LayoutOptions.Center, VerticalOptions=LayoutOptions.Center,
                         Text="I work"
                         },
-                        new MainWebView(),
+                        new EldevanWebView(),
                         new BackBar(),
                     phone
                 }

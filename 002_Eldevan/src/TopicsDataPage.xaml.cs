@@ -14,7 +14,7 @@ namespace Eldevan
             var service = DependencyService.Get<Services.IEldevanService>(DependencyFetchTarget.GlobalInstance);
             // Must run after InitializeComponent, which creates EncryptedJsonSource. If no service
             // is registered, the package segment is empty.
-            this.EncryptedJsonSource.Uri = new Uri($"https://backend.example/api/{service?.PackageName}/topics");
+            this.EncryptedJsonSource.Uri = new Uri($"{App.ServerAddress("https://backend.example/")}api/{service?.PackageName}/topics");
 		}
 	}
 }

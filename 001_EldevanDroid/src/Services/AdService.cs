@@ -6,6 +6,7 @@ using Com.Tapjoy;
 using Eldevan.Models;
 using Newtonsoft.Json;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Eldevan.Droid.Services.AdService))]
 namespace Eldevan.Droid.Services
 {
     public class AdService : Java.Lang.Object, IAdService, ITJPlacementListener, ITJPlacementVideoListener

@@ -6,6 +6,7 @@ using Eldevan.Services;
 using Xamarin.Forms;
 using Xamarin.InAppBilling;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Eldevan.Droid.Services.EldevanService))]
 namespace Eldevan.Droid.Services
 {
     public class EldevanService : IEldevanService

@@ -7,13 +7,11 @@ using System.Security;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using Eldevan.Dependencies;
 using Eldevan.Enums;
 using Eldevan.Helpers;
 using Eldevan.Models;
 using Eldevan.Pages;
 using Eldevan.Services;
-using Eldevan.Views;
 using Xamarin.Forms;
 using Crypto = Eldevan.Helpers.Crypto;
 
@@ -105,14 +103,14 @@ namespace Eldevan.ViewModels
 	        }
 	    }
 
-        protected async Task<T> ClientGetAsync<T>(string url) where T : class
+        protected internal static async Task<T> ClientGetAsync<T>(string url) where T : class
         {
             var handler = new ModernHttpClient.NativeMessageHandler();
             var cli = new HttpClient(handler);
 
             var eldevanService = DependencyService.Get<IEldevanService>();
 
-            var theUrl = string.Format("{0}/{1}", "https://api.service.example/".TrimEnd('/'), url);
+            var theUrl = string.Format("{0}/{1}", Eldevan.App.ServerAddress("https://api.service.example/").TrimEnd('/'), url);
 
 	        cli.DefaultRequestHeaders.TryAddWithoutValidation("user-agent", eldevanService.PackageName);
 	        cli.DefaultRequestHeaders.TryAddWithoutValidation("os", Eldevan.App.OS);
@@ -129,14 +127,14 @@ namespace Eldevan.ViewModels
                                   .DeserializeObject<T>(Encoding.UTF8.GetString(decryptedResult, 0, decryptedResult.Length));
         }
 
-        protected async Task<TResult> ClientPostAsync<TRequest, TResult>(string url, TRequest request) where TResult : class where TRequest : class
+        protected internal static async Task<TResult> ClientPostAsync<TRequest, TResult>(string url, TRequest request) where TResult : class where TRequest : class
         {
             var eldevanService = DependencyService.Get<IEldevanService>();
 
             var handler = new ModernHttpClient.NativeMessageHandler();
             var cli = new HttpClient(handler);
 
-            var theUrl = string.Format("{0}/{1}", "https://api.service.example/".TrimEnd('/'), url);
+            var theUrl = string.Format("{0}/{1}", Eldevan.App.ServerAddress("https://api.service.example/").TrimEnd('/'), url);
 
 	        cli.DefaultRequestHeaders.TryAddWithoutValidation("user-agent", eldevanService.PackageName);
 	        cli.DefaultRequestHeaders.TryAddWithoutValidation("os", Eldevan.App.OS);

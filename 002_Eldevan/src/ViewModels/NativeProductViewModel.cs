@@ -1,7 +1,6 @@
 using System;
 using Realms;
 using Xamarin.Forms;
-using Eldevan.Abstractions;
 using Eldevan.Services;
 using System.Net.Http;
 using System.Net.Http.Headers;

@@ -6,7 +6,6 @@ namespace Eldevan.ViewModels
     using System.Collections.ObjectModel;
     using System.Linq;
     using System.Threading.Tasks;
-    using Eldevan.ViewModels.Account;
     using Xamarin.Forms;
 
     /// <summary>
@@ -199,7 +198,7 @@ namespace Eldevan.ViewModels
                     App.Credits != null &&
                     App.Credits > 0) {
                     App.Credits -= iap.CreditsPrice;
-                    MessagingCenter.Send(App, "CreditsUpdate", App.Credits);
+                    MessagingCenter.Send(App, "CreditsUpdate", App.Credits.Value);
                 }
             }
             catch (TaskCanceledException) { }

@@ -77,7 +77,7 @@ namespace Eldevan.ViewModels
 			try
 			{
 				// On failure, Products keeps its previous value, which is empty on first load.
-				Products = await this.ClientGetAsync<ObservableCollection<InAppProductResult>>("api/tips/inappproducts");
+				Products = await ClientGetAsync<ObservableCollection<InAppProductResult>>("api/tips/inappproducts");
 			}
 			catch (Exception)
 			{

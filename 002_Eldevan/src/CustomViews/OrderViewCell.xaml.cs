@@ -1,0 +1,12 @@
+using Xamarin.Forms;
+
+namespace Eldevan.CustomViews
+{
+    public partial class OrderViewCell : ContentView
+    {
+        public OrderViewCell()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Eldevan.Enums
+{
+    public enum AdPlacementType
+    {
+        OnDemand
+    }
+}
