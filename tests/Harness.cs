@@ -6,6 +6,7 @@ using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using Android.OS;
+using Eldevan.CustomViews;
 using Eldevan.Droid;
 using Eldevan.Server;
 using Microsoft.AspNetCore.Builder;
@@ -85,9 +86,9 @@ namespace Eldevan.Tests
             return this;
         }
 
-        public static Page Page => Platform.CurrentPage;
+        public static Page Shown => Platform.CurrentPage;
 
-        public static App App => (App)Application.Current;
+        public static App CurrentApp => (App)Application.Current;
 
         public static IReadOnlyList<string> Lines => Output.All;
 
@@ -139,11 +140,39 @@ namespace Eldevan.Tests
 
         public static TPage WaitForPage<TPage>() where TPage : Page
         {
-            WaitFor(() => Page is TPage, typeof(TPage).Name);
-            return (TPage)Page;
+            WaitFor(() => Shown is TPage, typeof(TPage).Name);
+            return (TPage)Shown;
         }
 
         public static void WaitForLine(string start) => WaitFor(() => Lines.Any(l => l.StartsWith(start, StringComparison.Ordinal)), "a line " + start);
+
+        /// <summary>
+        /// The orders the server keeps for this device, read as the app reads them.
+        /// </summary>
+        public static List<OrderResult> Orders() => Main(() => ServerOrders.Read()).Result;
+
+        public static List<OrderResult> WaitForOrders(int count)
+        {
+            for (var i = 0; i < 200 && Orders().Count < count; i++)
+            {
+                Thread.Sleep(100);
+            }
+            Assert.Equal(count, Orders().Count);
+            return Orders();
+        }
+
+        public static IList<View> Tiles(Page page) => page.FindByName<BindableGrid>("ProductsGrid").Children;
+
+        /// <summary>
+        /// A user's tap on a tile, a button, a toolbar item, a list row.
+        /// </summary>
+        public static void Tap(View view) => Main(() => ((TapGestureRecognizer)view.GestureRecognizers[0]).SendTapped(view));
+
+        public static void Tap(Button button) => Main(() => ((IButtonController)button).SendClicked());
+
+        public static void Tap(Page page, string toolbarItem) => Main(() => ((IMenuItemController)page.ToolbarItems.First(t => t.Text == toolbarItem)).Activate());
+
+        public static void Pick(ListView list, object item) => Main(() => list.SelectedItem = item);
 
         public void Dispose()
         {
@@ -152,6 +181,11 @@ namespace Eldevan.Tests
                 Main(() => Activity.PerformStop());
             }
             Server?.StopAsync().Wait();
+        }
+
+        sealed class ServerOrders : ViewModels.BaseViewModel
+        {
+            public static Task<List<OrderResult>> Read() => ClientGetAsync<List<OrderResult>>("api/orders");
         }
 
         sealed class OutputLines : TextWriter

@@ -22,7 +22,7 @@ namespace Android.Content
             {
                 throw new ActivityNotFoundException($"No Activity found to handle {intent.Data}");
             }
-            Console.WriteLine($"intent: {intent.Action} {intent.Data}");
+            Console.WriteLine($"intent: {intent.Action} {intent.Data}".TrimEnd());
         }
 
         public ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode)

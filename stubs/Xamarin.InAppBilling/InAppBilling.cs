@@ -74,7 +74,7 @@ namespace Xamarin.InAppBilling
         public void BuyProduct(string sku, string itemType, string payload)
         {
             pending = new Purchase { ProductId = sku, DeveloperPayload = payload };
-            activity.StartActivityForResult(new Intent("com.android.vending.billing.PURCHASE", Android.Net.Uri.Parse("play-billing:" + sku)), PurchaseRequestCode);
+            activity.StartActivityForResult(new Intent("com.android.vending.billing.PURCHASE"), PurchaseRequestCode);
             new Handler(Looper.MainLooper).Post(() => activity.DispatchActivityResult(PurchaseRequestCode, Paid ? Result.Ok : Result.Canceled, null));
         }
 
