@@ -161,6 +161,23 @@ namespace Eldevan.Tests
             return Orders();
         }
 
+        /// <summary>
+        /// The views of the given type on a page, in the order they are laid out.
+        /// </summary>
+        public static List<T> Find<T>(Element root) => Main(() => Descendants(root).OfType<T>().ToList());
+
+        static IEnumerable<Element> Descendants(Element element)
+        {
+            foreach (var child in ((IElementController)element).LogicalChildren)
+            {
+                yield return child;
+                foreach (var descendant in Descendants(child))
+                {
+                    yield return descendant;
+                }
+            }
+        }
+
         public static IList<View> Tiles(Page page) => page.FindByName<BindableGrid>("ProductsGrid").Children;
 
         /// <summary>
