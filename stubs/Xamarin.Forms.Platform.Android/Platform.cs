@@ -34,6 +34,8 @@ namespace Xamarin.Forms.Platform.Android
         /// </summary>
         public static Page CurrentPage { get; private set; }
 
+        public static IVisualElementRenderer GetRenderer(VisualElement element) => Renderers.TryGetValue(element, out var renderer) ? renderer : null;
+
         internal static void Load(Application application)
         {
             MessagingCenter.Unsubscribe<Page, AlertArguments>(typeof(Platform), Page.AlertSignalName);
