@@ -21,7 +21,8 @@ namespace Eldevan.Tests
             using (new Harness().Launch())
             {
                 WaitForPage<MainNativePage>();
-                Assert.StartsWith("page: HelloPage", Lines[0]);
+                var pages = Lines.Where(l => l.StartsWith("page:")).ToList();
+                Assert.Equal(new[] { "page: HelloPage \"\"", "page: MainNativePage \"Boost!\"" }, pages.Skip(pages.LastIndexOf("page: HelloPage \"\"")));
             }
         }
 

@@ -54,7 +54,7 @@ namespace Xamarin.Forms.Platform.Android
             });
             application.PropertyChanged += (sender, e) =>
             {
-                if (e.PropertyName == nameof(Application.MainPage))
+                if (e.PropertyName == nameof(Application.MainPage) && Application.Current == application)
                 {
                     SetPage(application.MainPage);
                 }
