@@ -50,14 +50,6 @@ namespace Eldevan.Server
             return app.Services.GetRequiredService<StandInState>().Init;
         }
 
-        /// <summary>
-        /// Switches a running server to another init profile ("native", "web", "topics", "forced").
-        /// </summary>
-        public static void SetInit(this WebApplication app, string init)
-        {
-            app.Services.GetRequiredService<StandInState>().Init = init;
-        }
-
         private static string DefaultDataFile()
         {
             var path = Path.Combine(AppContext.BaseDirectory, "data.json");

@@ -57,10 +57,7 @@ namespace Xamarin.Forms.Pages
 
         void IDataSourceProvider.MaskKey(string key)
         {
-            lock (maskedKeys)
-            {
-                maskedKeys.Add(key);
-            }
+            maskedKeys.Add(key);
             RefreshData();
         }
 
@@ -89,12 +86,7 @@ namespace Xamarin.Forms.Pages
         void RefreshData()
         {
             var items = DataSource?.Data ?? Array.Empty<DataItem>();
-            List<DataItem> shown;
-            lock (maskedKeys)
-            {
-                shown = items.Where(item => !maskedKeys.Contains(item.Name)).ToList();
-            }
-            SetValue(DataPropertyKey, shown.AsReadOnly());
+            SetValue(DataPropertyKey, items.Where(item => !maskedKeys.Contains(item.Name)).ToList().AsReadOnly());
         }
     }
 
