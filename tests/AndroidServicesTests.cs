@@ -1,9 +1,11 @@
+using System.IO;
 using System.Linq;
 using Android.Content;
 using Eldevan.Droid;
 using Eldevan.Droid.Services;
 using Eldevan.Models;
 using Eldevan.Services;
+using Realms;
 using Xamarin.Forms;
 using Xamarin.InAppBilling;
 using Xunit;
@@ -25,6 +27,12 @@ namespace Eldevan.Tests
                 Assert.Equal(32, id.Length);
                 Assert.Equal(id, new EldevanService().DeviceIdentifier);
                 Assert.Equal(id, new SettingsHelper().GetSetting<string>("DeviceIdentifier"));
+
+                // Saving an account brings the personal folder into being, as it does for a user: the identifier stays.
+                var realm = Realm.GetInstance(new RealmConfiguration(null, true));
+                realm.Write(() => realm.CreateObject<ProductAccount>());
+                Assert.Equal(id, new EldevanService().DeviceIdentifier);
+                Assert.False(Directory.Exists("shared_prefs"));
 
                 var value = string.Concat(Enumerable.Repeat("a value longer than one block, ", 8));
                 new SettingsHelper().AddOrUpdateSetting("Note", value);

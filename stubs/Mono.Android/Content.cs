@@ -27,7 +27,7 @@ namespace Android.Content
 
         public ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode)
         {
-            return new SharedPreferences(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "shared_prefs", name + ".xml"));
+            return new SharedPreferences(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal, Environment.SpecialFolderOption.DoNotVerify), "shared_prefs", name + ".xml"));
         }
     }
 
