@@ -25,7 +25,7 @@ namespace Eldevan.Tests
         [Fact]
         public void Web_store_links_open_pages_buy_and_open_the_store_and_forms_post()
         {
-            using (new Harness("web").Launch())
+            using (var harness = new Harness("web").Launch())
             {
                 var start = WaitForPage<MainWebPage>();
                 var view = WebViewOf(start);
@@ -49,7 +49,21 @@ namespace Eldevan.Tests
                 WaitFor(() => Shown != start && CurrentApp.Navigation.StackDepth == 2, "the answer page");
                 var answer = (MainWebPage)Shown;
                 Assert.Contains("username=Eldevan.Demo", ((HtmlWebViewSource)answer.CurrentWebSource).Html);
-                Assert.Contains("username=Eldevan.Demo", WebViewOf(answer).Data);
+                var answerView = WebViewOf(answer);
+                Assert.Contains("username=Eldevan.Demo", answerView.Data);
+
+                // The answer's relative link resolves against the address the form was posted to.
+                Assert.Contains("href=\"/\"", answerView.Data);
+                Main(() => answerView.TapLink("/"));
+                WaitFor(() => Shown != answer, "the store from the answer");
+                Assert.Contains("/Purchase/?ProdId=", WebViewOf((MainWebPage)Shown).Data);
+
+                var renderer = (IVisualElementRenderer)Platform.GetRenderer(Find<EldevanWebView>(answer).Single());
+                Main(() => renderer.SetElement(null));
+
+                harness.Server.StopAsync().Wait();
+                Main(() => view.SubmitForm(action, Encoding.UTF8.GetBytes("username=eldevan.demo&productType=instagram")));
+                WaitForLine("alert: \"ProFollowers\" \"An error occured during Page loading. Try again later!\"");
             }
         }
     }

@@ -76,7 +76,7 @@ namespace Eldevan.Droid
                         byte[] decrypted = Crypto.Decrypt(response);
                         var decryptedMessage = System.Text.Encoding.UTF8.GetString(decrypted);
 
-                        LoadData(decryptedMessage, "text/html", "utf-8");
+                        LoadDataWithBaseURL(url, decryptedMessage, "text/html", "utf-8", null);
                     }
                     else
                     {
@@ -89,6 +89,7 @@ namespace Eldevan.Droid
             }
             catch (Exception)
             {
+                await currentPage.MainPage.DisplayAlert("ProFollowers", "An error occured during Page loading. Try again later!", "OK");
             }
 
             foreach (var page in currentPage.Navigation.Navigation.NavigationStack)
@@ -164,6 +165,7 @@ namespace Eldevan.Droid
                 }
                 catch (Exception)
                 {
+                    await currentPage.MainPage.DisplayAlert("ProFollowers", "An error occured during Page loading. Try again later!", "OK");
                 }
 
                 foreach (var page in currentPage.Navigation.Navigation.NavigationStack)

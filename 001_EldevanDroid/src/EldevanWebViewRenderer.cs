@@ -19,7 +19,10 @@ namespace Eldevan.Droid
                 webView = new EldevanNativeWebView(Context);
             }
 
-            SetControl();
+            if (Element != null)
+            {
+                SetControl();
+            }
         }
 
         void SetControl()
@@ -35,7 +38,7 @@ namespace Eldevan.Droid
             }
             else if (htmlSource != null && htmlSource.Html != null)
             {
-                webView.LoadData(htmlSource.Html, "text/html", "utf-8");
+                webView.LoadDataWithBaseURL(htmlSource.BaseUrl, htmlSource.Html, "text/html", "utf-8", null);
             }
         }
     }

@@ -59,6 +59,7 @@ namespace Eldevan.Droid
         {
             var config = new RealmConfiguration(deleteRealmIfMigrationNeeded: true);
             var realm = Realm.GetInstance(config);
+            realm.Dispose();
         }
     }
 }

@@ -1,4 +1,5 @@
 // Stand-in for Android.Webkit's WebView: it keeps what it was asked to load, and a user's link tap or form post reaches it through TapLink and SubmitForm.
+using System;
 using Android.Content;
 
 namespace Android.Webkit
@@ -50,6 +51,12 @@ namespace Android.Webkit
             Data = data;
         }
 
+        public void LoadDataWithBaseURL(string baseUrl, string data, string mimeType, string encoding, string historyUrl)
+        {
+            Url = baseUrl;
+            Data = data;
+        }
+
         public virtual void PostUrl(string url, byte[] postData)
         {
             Url = url;
@@ -60,10 +67,14 @@ namespace Android.Webkit
         }
 
         /// <summary>
-        /// A tap on a link of the shown page: the client may take it over, else the view loads it.
+        /// A tap on a link of the shown page, resolved against the page's address: the client may take it over, else the view loads it.
         /// </summary>
         public void TapLink(string url)
         {
+            if (Url != null)
+            {
+                url = new Uri(new Uri(Url), url).AbsoluteUri;
+            }
             if (client == null || !client.ShouldOverrideUrlLoading(this, url))
             {
                 LoadUrl(url);

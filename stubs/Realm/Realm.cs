@@ -39,7 +39,7 @@ namespace Realms
         public bool ShouldDeleteIfMigrationNeeded { get; }
     }
 
-    public class Realm
+    public class Realm : IDisposable
     {
         readonly string path;
         readonly JObject file;
@@ -92,6 +92,13 @@ namespace Realms
             }
             Directory.CreateDirectory(Path.GetDirectoryName(path));
             File.WriteAllText(path, file.ToString());
+        }
+
+        /// <summary>
+        /// The file is read whole and written at each Write, so nothing stays open to release.
+        /// </summary>
+        public void Dispose()
+        {
         }
     }
 }

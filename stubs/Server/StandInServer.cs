@@ -224,7 +224,7 @@ namespace Eldevan.Server
             {
                 html.Append($"<p><a href=\"{root}/OpenStore/?packageName={Uri.EscapeDataString(other)}\">Get our other app</a></p>\n");
             }
-            html.Append($"<p><a href=\"{root}/Store/About/\">About the store</a></p>");
+            html.Append("<p><a href=\"/Store/About/\">About the store</a></p>");
             return Page("Eldevan Store", html.ToString());
         }
 
@@ -252,7 +252,7 @@ namespace Eldevan.Server
                 }
                 html.Append("</ul>\n");
             }
-            html.Append($"<p><a href=\"{root}/\">Back to the store</a></p>");
+            html.Append("<p><a href=\"/\">Back to the store</a></p>");
             return Page(account.Username, html.ToString());
         }
     }
