@@ -84,7 +84,7 @@ namespace Eldevan.ViewModels
 	                IsLoading = true;
 	            }
 
-	            DependencyService.Get<IAdService>()?.DisplayAd(AdPlacementType.OnDemand);
+	            DependencyService.Get<IAdService>()?.DisplayAd(type);
 
 	            if (showLoading)
 	            {
@@ -106,7 +106,7 @@ namespace Eldevan.ViewModels
         protected internal static async Task<T> ClientGetAsync<T>(string url) where T : class
         {
             var handler = new ModernHttpClient.NativeMessageHandler();
-            var cli = new HttpClient(handler);
+            using var cli = new HttpClient(handler);
 
             var eldevanService = DependencyService.Get<IEldevanService>();
 
@@ -132,7 +132,7 @@ namespace Eldevan.ViewModels
             var eldevanService = DependencyService.Get<IEldevanService>();
 
             var handler = new ModernHttpClient.NativeMessageHandler();
-            var cli = new HttpClient(handler);
+            using var cli = new HttpClient(handler);
 
             var theUrl = string.Format("{0}/{1}", Eldevan.App.ServerAddress("https://api.service.example/").TrimEnd('/'), url);
 

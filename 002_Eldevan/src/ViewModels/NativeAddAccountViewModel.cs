@@ -99,11 +99,12 @@ namespace Eldevan.ViewModels
 
 		public ICommand Confirm => new Command(async () =>
 		{
-			var realm = Realm.GetInstance(new RealmConfiguration(null, true));
+			using var realm = Realm.GetInstance(new RealmConfiguration(null, true));
+			var username = Account.Username;
 			var productGroup = SelectedProduct.ProductId;
 			// An account is unique by username plus product group. Confirming an existing pair
 			// writes nothing but still closes the page.
-			if (!realm.All<ProductAccount>().Any(x => x.Username == Username && x.ProductGroup == productGroup))
+			if (!realm.All<ProductAccount>().Any(x => x.Username == username && x.ProductGroup == productGroup))
 			{
 				realm.Write(() =>
 				{
