@@ -2,6 +2,8 @@ using System;
 using System.Linq;
 using Newtonsoft.Json;
 using Eldevan.CustomViews;
+using FFImageLoading;
+using FFImageLoading.Transformations;
 using Eldevan.ViewModels;
 using Eldevan.Models;
 using Xamarin.Forms;
