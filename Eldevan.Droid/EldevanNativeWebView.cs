@@ -65,7 +65,7 @@ namespace Eldevan.Droid
                     client.DefaultRequestHeaders.TryAddWithoutValidation("user-agent", this.Context.PackageName);
                     client.DefaultRequestHeaders.TryAddWithoutValidation("os", OS);
                     client.DefaultRequestHeaders.TryAddWithoutValidation("device-identifier", DeviceIdentifier);
-                    client.DefaultRequestHeaders.TryAddWithoutValidation("client-version", 3.ToString());
+                    client.DefaultRequestHeaders.TryAddWithoutValidation("client-version", App.ClientVersion.ToString());
 
                     var result = await client.GetAsync(url);
 
