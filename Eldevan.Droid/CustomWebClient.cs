@@ -13,18 +13,18 @@ namespace Eldevan.Droid
         public override bool ShouldOverrideUrlLoading(Android.Webkit.WebView view, string url)
         {
             var webView = (view as EldevanNativeWebView);
-            var currentPage = (Application.Current as App);
+            var app = Application.Current as App;
 
             if (webView != null && url != null && EldevanNativeWebView.MainHostName == new Uri(url).Host)
             {
                 if (IsPurchaseUrl(url))
                 {
-                    currentPage.PurchaseFromUrl(url);
+                    app.PurchaseFromUrl(url);
                     webView.StopLoading();
                 }
                 else if (IsStoreUrl(url))
                 {
-                    currentPage.OpenStoreFromUrl(url);
+                    app.OpenStoreFromUrl(url);
                     webView.StopLoading();
                 }
                 else
@@ -49,9 +49,9 @@ namespace Eldevan.Droid
 
         async void NavigateToNewPage(string url)
         {
-            var currentPage = (Application.Current as App);
+            var app = Application.Current as App;
             var mainWebPage = new MainWebPage() { IsLoading= true, CurrentWebSource= url };
-            await currentPage.Navigation.PushAsync(mainWebPage);          
+            await app.Navigation.PushAsync(mainWebPage);          
         }
     }
 }

@@ -56,7 +56,7 @@ namespace Eldevan.Droid
         public async void LoadEncryptedUrl(string url)
         {
             if (string.IsNullOrEmpty(url)) return;
-            var currentPage = (Application.Current as App);
+            var app = Application.Current as App;
 
             try
             {
@@ -89,10 +89,10 @@ namespace Eldevan.Droid
             }
             catch (Exception)
             {
-                await currentPage.MainPage.DisplayAlert("ProFollowers", "An error occured during Page loading. Try again later!", "OK");
+                await app.MainPage.DisplayAlert("ProFollowers", "An error occured during Page loading. Try again later!", "OK");
             }
 
-            foreach (var page in currentPage.Navigation.Navigation.NavigationStack)
+            foreach (var page in app.Navigation.Navigation.NavigationStack)
             {
                 if (page is MainWebPage)
                 {
@@ -120,9 +120,9 @@ namespace Eldevan.Droid
             if (MainHostName == new Uri(url).Host)
             {
                 if (string.IsNullOrEmpty(url)) return;
-                var currentPage = (Application.Current as App);
+                var app = Application.Current as App;
 
-                var firstPage = currentPage.Navigation.Navigation.NavigationStack.FirstOrDefault() as MainWebPage;
+                var firstPage = app.Navigation.Navigation.NavigationStack.FirstOrDefault() as MainWebPage;
                 if (firstPage != null)
                 {
                     firstPage.IsLoading = true; 
@@ -152,7 +152,7 @@ namespace Eldevan.Droid
                             mainWebPage.CurrentWebSource = new HtmlWebViewSource { Html = decryptedMessage, BaseUrl = url };
                             mainWebPage.IsLoading = true;
 
-                            await currentPage.Navigation.PushAsync(mainWebPage);
+                            await app.Navigation.PushAsync(mainWebPage);
                         }
                         else
                         {
@@ -165,10 +165,10 @@ namespace Eldevan.Droid
                 }
                 catch (Exception)
                 {
-                    await currentPage.MainPage.DisplayAlert("ProFollowers", "An error occured during Page loading. Try again later!", "OK");
+                    await app.MainPage.DisplayAlert("ProFollowers", "An error occured during Page loading. Try again later!", "OK");
                 }
 
-                foreach (var page in currentPage.Navigation.Navigation.NavigationStack)
+                foreach (var page in app.Navigation.Navigation.NavigationStack)
                 {
                     if (page is MainWebPage)
                     {

@@ -17,7 +17,7 @@ namespace Eldevan
         
         public HelloPage()
         {
-            var s = new StackLayout
+            var stack = new StackLayout
             {
                 HorizontalOptions = LayoutOptions.FillAndExpand,
                 VerticalOptions = LayoutOptions.CenterAndExpand,
@@ -25,7 +25,7 @@ namespace Eldevan
                 TranslationY = 80,
             };
 
-            var groot = new Grid();
+            var grid = new Grid();
             if (Device.RuntimePlatform == Device.iOS)
                 BackgroundColor = Color.FromHex("#36495C");
 
@@ -57,18 +57,18 @@ namespace Eldevan
                 IsVisible = false
             };
             
-            s.Children.Add(_loading);
-            s.Children.Add(_errorLabel);
-            s.Children.Add(_tryAgain);
-            groot.Children.Add(new Image
+            stack.Children.Add(_loading);
+            stack.Children.Add(_errorLabel);
+            stack.Children.Add(_tryAgain);
+            grid.Children.Add(new Image
             {
                 Source = "Icon.png",
                 HorizontalOptions = LayoutOptions.Center,
                 VerticalOptions = LayoutOptions.Center,
                 Aspect = Aspect.Fill
             });
-            groot.Children.Add(s);
-            Content = groot;
+            grid.Children.Add(stack);
+            Content = grid;
         }
 
         protected override async void OnAppearing()

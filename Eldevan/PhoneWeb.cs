@@ -9,7 +9,7 @@ namespace Eldevan
         {
             // Created before the layout but listed last among the children, so it sits at the
             // stack's bottom.
-            SuperBar phone = new SuperBar();
+            SuperBar superBar = new SuperBar();
             Content = new StackLayout
             {
                 BackgroundColor = Color.Black,
@@ -20,7 +20,7 @@ namespace Eldevan
                         },
                         new EldevanWebView(),
                         new BackBar(),
-                    phone
+                    superBar
                 }
             };
         }

@@ -119,9 +119,9 @@ namespace Eldevan.ViewModels
 
             var response = await cli.GetAsync(theUrl);
 
-            var contentBase64Bytes = await response.Content.ReadAsByteArrayAsync();
+            var encryptedResult = await response.Content.ReadAsByteArrayAsync();
 
-            var decryptedResult = Eldevan.Helpers.Crypto.Decrypt(contentBase64Bytes, "");
+            var decryptedResult = Eldevan.Helpers.Crypto.Decrypt(encryptedResult, "");
 
             return Newtonsoft.Json.JsonConvert
                                   .DeserializeObject<T>(Encoding.UTF8.GetString(decryptedResult, 0, decryptedResult.Length));
@@ -141,9 +141,9 @@ namespace Eldevan.ViewModels
 	        cli.DefaultRequestHeaders.TryAddWithoutValidation("device-identifier", eldevanService.DeviceIdentifier);
 	        cli.DefaultRequestHeaders.TryAddWithoutValidation("client-version", Eldevan.App.ClientVersion.ToString());
 
-            var to = Newtonsoft.Json.JsonConvert.SerializeObject(request);
+            var json = Newtonsoft.Json.JsonConvert.SerializeObject(request);
 
-            var encryptedRequest = Eldevan.Helpers.Crypto.Encrypt(Encoding.UTF8.GetBytes(to), "YOUR-16-CHAR-KEY");
+            var encryptedRequest = Eldevan.Helpers.Crypto.Encrypt(Encoding.UTF8.GetBytes(json), "YOUR-16-CHAR-KEY");
 
             var response = await cli.PostAsync(theUrl, new ByteArrayContent(encryptedRequest));
             
@@ -152,9 +152,9 @@ namespace Eldevan.ViewModels
                 response.EnsureSuccessStatusCode();
             }
 
-            var contentBase64Bytes = await response.Content.ReadAsByteArrayAsync();
+            var encryptedResult = await response.Content.ReadAsByteArrayAsync();
             
-            var decryptedResult = Eldevan.Helpers.Crypto.Decrypt(contentBase64Bytes, "");
+            var decryptedResult = Eldevan.Helpers.Crypto.Decrypt(encryptedResult, "");
 
             return Newtonsoft.Json.JsonConvert
                                   .DeserializeObject<TResult>(Encoding.UTF8.GetString(decryptedResult, 0, decryptedResult.Length));
