@@ -12,7 +12,7 @@ namespace Eldevan.Droid
 
         public override bool ShouldOverrideUrlLoading(Android.Webkit.WebView view, string url)
         {
-            var webView = (view as EldevanNativeWebView);
+            var webView = view as EldevanNativeWebView;
             var app = Application.Current as App;
 
             if (webView != null && url != null && EldevanNativeWebView.MainHostName == new Uri(url).Host)

@@ -94,9 +94,9 @@ namespace Eldevan.Droid
 
             foreach (var page in app.Navigation.Navigation.NavigationStack)
             {
-                if (page is MainWebPage)
+                if (page is MainWebPage webPage)
                 {
-                    (page as MainWebPage).IsLoading = false;
+                    webPage.IsLoading = false;
                 }
             }
         }
@@ -170,9 +170,9 @@ namespace Eldevan.Droid
 
                 foreach (var page in app.Navigation.Navigation.NavigationStack)
                 {
-                    if (page is MainWebPage)
+                    if (page is MainWebPage webPage)
                     {
-                        (page as MainWebPage).IsLoading = false;
+                        webPage.IsLoading = false;
                     }
                 }
             }

@@ -15,11 +15,9 @@ namespace Eldevan
             {
                 using (HttpClient client = new HttpClient())
                 {
-                    byte[] stream = await client.GetByteArrayAsync(Uri.ToString());
-                    var decoded = Crypto.Decrypt(stream, "");
-                    var json = Encoding.UTF8.GetString(decoded, 0, decoded.Length);
-                    
-                    return json;
+                    byte[] encrypted = await client.GetByteArrayAsync(Uri.ToString());
+                    var decoded = Crypto.Decrypt(encrypted, "");
+                    return Encoding.UTF8.GetString(decoded, 0, decoded.Length);
                 }
             }
             catch (Exception)

@@ -66,7 +66,7 @@ namespace Eldevan.Droid.Services
 
 
             }
-            await System.Threading.Tasks.Task.Run(async () =>
+            await Task.Run(async () =>
             {
                 if (!BillingService.Connected)
                 {
@@ -74,7 +74,7 @@ namespace Eldevan.Droid.Services
 
                     do
                     {
-                        await System.Threading.Tasks.Task.Delay(250);
+                        await Task.Delay(250);
                     }
                     while (!BillingService.Connected);
                 }
@@ -87,8 +87,7 @@ namespace Eldevan.Droid.Services
 
             PurchaseTask = new TaskCompletionSource<PurchaseResult>();
             BillingService.BillingHandler.BuyProduct(purchaseRequest.ProductID, InAppBillingProduct.ItemType.InApp, Newtonsoft.Json.JsonConvert.SerializeObject(purchaseRequest));
-            var result = await PurchaseTask.Task;
-            return result;
+            return await PurchaseTask.Task;
         }
 
         private void BillingHandler_OnProductPurchased(int response, Purchase purchase, string purchaseData, string purchaseSignature)

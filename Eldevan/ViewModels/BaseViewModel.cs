@@ -105,8 +105,7 @@ namespace Eldevan.ViewModels
 
         protected internal static async Task<T> ClientGetAsync<T>(string url) where T : class
         {
-            var handler = new ModernHttpClient.NativeMessageHandler();
-            using var cli = new HttpClient(handler);
+            using var cli = new HttpClient(new ModernHttpClient.NativeMessageHandler());
 
             var eldevanService = DependencyService.Get<IEldevanService>();
 
@@ -121,7 +120,7 @@ namespace Eldevan.ViewModels
 
             var encryptedResult = await response.Content.ReadAsByteArrayAsync();
 
-            var decryptedResult = Eldevan.Helpers.Crypto.Decrypt(encryptedResult, "");
+            var decryptedResult = Crypto.Decrypt(encryptedResult, "");
 
             return Newtonsoft.Json.JsonConvert
                                   .DeserializeObject<T>(Encoding.UTF8.GetString(decryptedResult, 0, decryptedResult.Length));
@@ -131,8 +130,7 @@ namespace Eldevan.ViewModels
         {
             var eldevanService = DependencyService.Get<IEldevanService>();
 
-            var handler = new ModernHttpClient.NativeMessageHandler();
-            using var cli = new HttpClient(handler);
+            using var cli = new HttpClient(new ModernHttpClient.NativeMessageHandler());
 
             var theUrl = string.Format("{0}/{1}", Eldevan.App.ServerAddress("https://api.service.example/").TrimEnd('/'), url);
 
@@ -143,7 +141,7 @@ namespace Eldevan.ViewModels
 
             var json = Newtonsoft.Json.JsonConvert.SerializeObject(request);
 
-            var encryptedRequest = Eldevan.Helpers.Crypto.Encrypt(Encoding.UTF8.GetBytes(json), "YOUR-16-CHAR-KEY");
+            var encryptedRequest = Crypto.Encrypt(Encoding.UTF8.GetBytes(json), "YOUR-16-CHAR-KEY");
 
             var response = await cli.PostAsync(theUrl, new ByteArrayContent(encryptedRequest));
             
@@ -154,7 +152,7 @@ namespace Eldevan.ViewModels
 
             var encryptedResult = await response.Content.ReadAsByteArrayAsync();
             
-            var decryptedResult = Eldevan.Helpers.Crypto.Decrypt(encryptedResult, "");
+            var decryptedResult = Crypto.Decrypt(encryptedResult, "");
 
             return Newtonsoft.Json.JsonConvert
                                   .DeserializeObject<TResult>(Encoding.UTF8.GetString(decryptedResult, 0, decryptedResult.Length));

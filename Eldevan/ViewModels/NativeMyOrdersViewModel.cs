@@ -33,7 +33,7 @@ namespace Eldevan.ViewModels
         /// <summary>
         /// Errors are handled inside, so OnStart's async void never sees an exception from here.
         /// </summary>
-        async System.Threading.Tasks.Task LoadOrders()
+        async Task LoadOrders()
         {
             IsLoading = true;
             try
