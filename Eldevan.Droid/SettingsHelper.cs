@@ -25,10 +25,10 @@ namespace Eldevan.Droid
         /// <param name="value">setting's value</param>
         public void AddOrUpdateSetting<T>(string key, T value)
         {
-            var tempValue = preferences.Edit();
+            var editor = preferences.Edit();
             var encryptedString = EncryptString(value.ToString());
-            tempValue.PutString(key, encryptedString);
-            tempValue.Apply();
+            editor.PutString(key, encryptedString);
+            editor.Apply();
         }
 
         /// <summary>

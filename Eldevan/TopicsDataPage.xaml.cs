@@ -10,7 +10,7 @@ namespace Eldevan
 		{
 			InitializeComponent();
 			Title = "ProFollowers";
-            ToolbarItems.Add(new ToolbarItem() { Text = "Buy more Tips", Command = new Xamarin.Forms.Command(async () => { await App.Instance.MainPage.Navigation?.PushAsync(new PurchaseTipsPage() { BindingContext = new ViewModels.PurchaseTipsViewModel() });})});
+            ToolbarItems.Add(new ToolbarItem() { Text = "Buy more Tips", Command = new Command(async () => { await App.Instance.MainPage.Navigation?.PushAsync(new PurchaseTipsPage() { BindingContext = new ViewModels.PurchaseTipsViewModel() });})});
             var service = DependencyService.Get<Services.IEldevanService>(DependencyFetchTarget.GlobalInstance);
             // Must run after InitializeComponent, which creates EncryptedJsonSource. If no service
             // is registered, the package segment is empty.
