@@ -14,7 +14,7 @@ using static Eldevan.Tests.Harness;
 namespace Eldevan.Tests
 {
     /// <summary>
-    /// Job 14: the device identifier and settings, the store and browser intents, billing.
+    /// The Android services: the device identifier and settings, the store and browser intents, billing.
     /// </summary>
     public class AndroidServicesTests
     {

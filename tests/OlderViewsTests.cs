@@ -6,7 +6,7 @@ using static Eldevan.Tests.Harness;
 namespace Eldevan.Tests
 {
     /// <summary>
-    /// Job 15: the older views.
+    /// The older views.
     /// </summary>
     public class OlderViewsTests
     {

@@ -11,7 +11,7 @@ using static Eldevan.Tests.Harness;
 namespace Eldevan.Tests
 {
     /// <summary>
-    /// Jobs 1, 4 and 5: the launch, the store start and the product groups.
+    /// The launch, the store start and the product groups.
     /// </summary>
     public class StartTests
     {

@@ -13,7 +13,7 @@ using static Eldevan.Tests.Harness;
 namespace Eldevan.Tests
 {
     /// <summary>
-    /// Jobs 6 to 12: accounts, adding one, products, media, packages and purchase, My Orders, Earn Credits.
+    /// The native store: accounts, adding one, products, media, packages and purchase, My Orders, Earn Credits.
     /// </summary>
     public class StoreTests
     {

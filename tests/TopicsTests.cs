@@ -8,7 +8,7 @@ using static Eldevan.Tests.Harness;
 namespace Eldevan.Tests
 {
     /// <summary>
-    /// Jobs 2 and 3: the topics feed with its detail pages, and buying tips.
+    /// The topics feed with its detail pages, and buying tips.
     /// </summary>
     public class TopicsTests
     {

@@ -9,7 +9,7 @@ using static Eldevan.Tests.Harness;
 namespace Eldevan.Tests
 {
     /// <summary>
-    /// Job 13: the web store in the web view renderer.
+    /// The web store in the web view renderer.
     /// </summary>
     public class WebStoreTests
     {
