@@ -46,11 +46,6 @@ namespace Android.Webkit
             Url = url;
         }
 
-        public void LoadData(string data, string mimeType, string encoding)
-        {
-            Data = data;
-        }
-
         public void LoadDataWithBaseURL(string baseUrl, string data, string mimeType, string encoding, string historyUrl)
         {
             Url = baseUrl;
